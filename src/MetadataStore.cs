@@ -7,7 +7,6 @@ using Microsoft.Windows.Design.Features;
 using Microsoft.Windows.Design.Metadata;
 using Microsoft.Windows.Design.Model;
 using Microsoft.Windows.Design.PropertyEditing;
-using Microsoft.Windows.Design.Interaction;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Documents;
@@ -19,18 +18,13 @@ using System.Windows.Media;
 using System.Windows.Media.Effects;
 using Infragistics;
 using Infragistics.Controls;
-using Infragistics.Controls.Editors;
-using Infragistics.Controls.Editors.Primitives;
-using Infragistics.Controls.Primitives;
 using Infragistics.Controls.Charts;
 using Infragistics.Controls.Charts.Primitives;
 using Infragistics.Controls.Charts.VisualData;
-using Infragistics.Utilities;
 using Infragistics.Windows.Design;
-using Infragistics.Windows.Editors;
-using Infragistics.Windows.Primitives;
-using Infragistics.Windows.Editors.Primitives;
 using Infragistics.AutomationPeers;
+
+[assembly: ProvideMetadata(typeof(Infragistics.Controls.Charts.XamDiagramDesign.MetadataStore))]
 
 
 
