@@ -38,13 +38,13 @@ namespace Infragistics.Controls.Charts.XamDiagramDesign
     internal class MetadataStore : IProvideAttributeTable
     {
 		// private
-		private static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+		private static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
 		/// <summary>
 		/// Raw values are passed through Enum.ToObject into ToolboxBrowsableBehaviorType, so they
 		/// must match that enum's members. The enum is never referenced at compile time.
 		/// </summary>
 		private static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-		private static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+		private static byte _toolBoxBrowsableBehavior_Disabled = 2;
 		/// <summary>
 		/// Found by simple name among the exported types of the designer assembly that defines
 		/// ToolboxBrowsableAttribute. Stays null when that assembly has no such type, and every
@@ -93,13 +93,13 @@ namespace Infragistics.Controls.Charts.XamDiagramDesign
 					// Hidden and not manually addable maps to Disabled. This covers every type
 					// here except XamDiagram and XamDiagramToolbox when running inside Visual
 					// Studio with the enum.
-					byteValue = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+					byteValue = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
 				} 
 				else 
 				{
 					// Not hidden maps to AddedByDefault. Only XamDiagram and XamDiagramToolbox
 					// pass hideFromToolbox as false.
-					byteValue = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+					byteValue = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
 				}
 
 				if (byteValue != null) 
